@@ -1,0 +1,63 @@
+using Model;
+using SQLServerDAL;
+using System.Collections.Generic;
+
+namespace BLL
+{
+    public class TypeBLL
+    {
+        public static TypeDAL typeDal = new TypeDAL();
+
+        public List<TypeInfo> getParentTypeService(int Id)
+        {
+            TypeDAL td = new TypeDAL();
+            return td.getParentTypeName(Id);
+        }
+
+        public List<TypeInfo> getAllTypeInfoService()
+        {
+            TypeDAL td = new TypeDAL();
+            return td.getAllTypeInfo();
+        }
+
+        public bool addTypeInfo(string typeName, int ParentTypeId)
+        {
+            TypeDAL td = new TypeDAL();
+            int res = td.addTypeInfo(typeName, ParentTypeId);
+            if (res > 0) return true;
+            else return false;
+        }
+
+        public bool removeTypeInfo(int Id)
+        {
+            TypeDAL td = new TypeDAL();
+            int res = td.removeTypeInfo(Id);
+            if (res > 0) return true;
+            else return false;
+        }
+
+        public bool updateTypeInfo(string tn, int ti)
+        {
+            TypeDAL td = new TypeDAL();
+            int res = td.updateTypeInfo(tn, ti);
+            if (res > 0) return true;
+            else return false;
+        }
+
+        public bool checkTypeInfo(string TypeName, int ParentTypeId, int st)
+        {
+            TypeDAL td = new TypeDAL();
+            return td.checkTypeInfo(TypeName, ParentTypeId, st);
+        }
+
+        public TypeInfo GetTypeById(int typeId)
+        {
+            return typeDal.GetTypeById(typeId);
+        }
+
+        public List<TypeInfo> GetTypeInfo(int praentId)
+        {
+            return typeDal.GetTypeInfo(praentId);
+        }
+    }
+}
