@@ -3,7 +3,7 @@ using Model;
 
 namespace IDAL
 {
-    interface ILairageInfo
+    public interface ILairageInfo
     {
         /// <summary>
         /// 增加领用分配信息
@@ -16,7 +16,7 @@ namespace IDAL
         /// </summary>
         /// <param name="AssetName"></param>
         /// <returns></returns>
-        List<Model.vw_Lairage> AddLairage(string AssetName);
+        List<Model.vw_Lairage> ShowLariage(string AssetName);
 
         //通过资产ID来查询出分配情况
         List<Model.vw_Lairage> ShowLairageById(int assetId);

@@ -1,0 +1,7 @@
+namespace Model
+{
+    public class AssetInfo1 : AssetInfo
+    {
+        public string TypeName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Model
+{
+    public class RoleInfo
+    {
+        public int RoleId { get; set; }
+        public string RoleName { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+-- 学校资产管理数据库（SQLite，代替 SQL Server）
+CREATE TABLE OrganInfo (OrganId INTEGER PRIMARY KEY, OrganName TEXT NOT NULL);
+CREATE TABLE AddressInfo (AddressId INTEGER PRIMARY KEY, AddressName TEXT NOT NULL, OrganId INTEGER);
+CREATE TABLE StorageInfo (StorageId INTEGER PRIMARY KEY, StorageName TEXT NOT NULL, OrganId INTEGER);
+CREATE TABLE TypeInfo (TypeId INTEGER PRIMARY KEY, TypeName TEXT NOT NULL, ParentTypeId INTEGER NOT NULL DEFAULT 0);
+CREATE TABLE RoleInfo (RoleId INTEGER PRIMARY KEY, RoleName TEXT NOT NULL);
+CREATE TABLE EmpInfo (EmpId INTEGER PRIMARY KEY, EmpName TEXT NOT NULL, EmpPwd TEXT NOT NULL, RoleId INTEGER, OrganId INTEGER);
+CREATE TABLE AssetInfo (AssetId INTEGER PRIMARY KEY, AssetName TEXT NOT NULL, TypeId INTEGER, NowNum INTEGER NOT NULL DEFAULT 0);
+CREATE TABLE LairageInfo (LairageId INTEGER PRIMARY KEY, AssetId INTEGER, StorageId INTEGER, Num INTEGER, Price DECIMAL, LairageTime DATETIME);
+CREATE TABLE TakeInfo (TakeId INTEGER PRIMARY KEY, AssetId INTEGER, EmpId INTEGER, Num INTEGER, TakeTime DATETIME);
+CREATE TABLE MoveInfo (MoveId INTEGER PRIMARY KEY, AssetId INTEGER, OrganId INTEGER, AddressId INTEGER, Num INTEGER, MoveTime DATETIME);
+CREATE TABLE RepairInfo (RepairId INTEGER PRIMARY KEY, AssetId INTEGER, Num INTEGER, RepairTime DATETIME);
+CREATE TABLE BadInfo (BadId INTEGER PRIMARY KEY, AssetId INTEGER, Num INTEGER, BadTime DATETIME);
+CREATE TABLE StockInfo (StockId GUID PRIMARY KEY, AssetName TEXT, Num INTEGER, Price DECIMAL, StockState TEXT);
+
+CREATE VIEW vw_Lairage AS
+SELECT l.*, a.AssetName, a.TypeId, s.StorageName FROM LairageInfo l
+JOIN AssetInfo a ON a.AssetId = l.AssetId JOIN StorageInfo s ON s.StorageId = l.StorageId;
+CREATE VIEW vw_TakeOrReturn AS
+SELECT t.*, a.AssetName, e.EmpName FROM TakeInfo t
+JOIN AssetInfo a ON a.AssetId = t.AssetId JOIN EmpInfo e ON e.EmpId = t.EmpId;
+
+INSERT INTO RoleInfo (RoleName) VALUES ('管理员'), ('校长'), ('董事长');
