@@ -62,7 +62,7 @@ namespace System.Workflow.Activities
                     foreach (EventInfo ev in type.GetEvents())
                     {
                         EventHandler<ExternalDataEventArgs> handler = (sender, e) => Runtime.GetWorkflow(e.InstanceId).Deliver(type, ev.Name, e);
-                        ev.AddEventHandler(service, Delegate.CreateDelegate(ev.EventHandlerType, handler, "Invoke"));
+                        ev.AddEventHandler(service, Delegate.CreateDelegate(ev.EventHandlerType, handler, handler.GetType().GetMethod("Invoke")));
                     }
         }
     }
