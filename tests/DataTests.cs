@@ -118,7 +118,9 @@ namespace Tests
             AddOrgansAndStorages();
             AssetBll asset = AddAssets();
             Assert.Equal(2, asset.getIdentity());
+            Assert.Equal(new[] { "联想电脑" }, asset.GetAssetByNowNum().Select(a => a.AssetName));
             Assert.Equal(1, asset.BuyAssetInfo(new AssetInfo { AssetId = 2, NowNum = 3 }));
+            Assert.Equal(2, asset.GetAssetByNowNum().Count);
             Assert.Equal(3, asset.GetAssetInfoById(2).NowNum);
             AssetInfo1 pc = asset.GetAssetById(1);
             Assert.Equal("电脑", pc.TypeName);
@@ -137,15 +139,6 @@ namespace Tests
             Assert.Equal("联想电脑", found.AssetName);
             Assert.Equal(day, found.LairageTime);
             Assert.Null(asset.GetAssetByTimeOrPrice(1, day, 5200m));
-        }
-
-        [Fact]
-        public void AssetsOnHand()
-        {
-            AssetBll asset = AddAssets();
-            Assert.Equal(new[] { "联想电脑" }, asset.GetAssetByNowNum().Select(a => a.AssetName));
-            asset.BuyAssetInfo(new AssetInfo { AssetId = 2, NowNum = 1 });
-            Assert.Equal(2, asset.GetAssetByNowNum().Count);
         }
 
         [Fact]
