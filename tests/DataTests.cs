@@ -194,10 +194,6 @@ namespace Tests
             Assert.Equal(b.StockId, StockInfoBLL.GetStockInfoByStatus("等待董事长审批").Single().StockId);
             Assert.Equal(2, StockInfoBLL.GetStockInfoByStatus("等待校长审批", "等待董事长审批").Count);
             Assert.Equal("投影仪", StockInfoBLL.GetStockInfoByNoStatus("等待校长审批").Single().AssetName);
-            a.Num = 5;
-            StockInfoBLL.AddStockInfo(a);
-            Assert.Equal(2, StockInfoBLL.GetStockInfoByNoStatus("结束").Count);
-            Assert.Equal(5, StockInfoBLL.GetStockInfoById(a.StockId).Num);
         }
     }
 }

@@ -20,7 +20,10 @@ namespace AssetWorkflow
         private void OnAdminSubmit_Invoked(object sender, System.Workflow.Activities.ExternalDataEventArgs e)
         {
             info.StockState = "等待校长审批";
-            StockInfoBLL.AddStockInfo(info);
+            if (StockInfoBLL.GetStockInfoById(info.StockId) == null)
+                StockInfoBLL.AddStockInfo(info);
+            else
+                StockInfoBLL.UpdateStockInfo(info);
         }
 
         private void OnSMReject_Invoked(object sender, System.Workflow.Activities.ExternalDataEventArgs e)

@@ -4,6 +4,7 @@ using System.Workflow.Activities;
 namespace Model
 {
     //作为工作流事件的参数，StockId 就是工作流实例的 InstanceId
+    [Serializable]
     public class StockInfo : ExternalDataEventArgs
     {
         public Guid StockId { get { return InstanceId; } set { InstanceId = value; } }

@@ -27,10 +27,9 @@ namespace SQLServerDAL
             return SqlHelper.Query<StockInfo>("select * from StockInfo where StockId = @0", stockId).FirstOrDefault();
         }
 
-        //被拒绝后再次提交时，同一编号的申请会覆盖原来的记录
         public void AddStockInfo(StockInfo stockInfo)
         {
-            SqlHelper.ExecuteNonQuery("insert or replace into StockInfo (StockId, AssetName, Num, Price, StockState) values (@0, @1, @2, @3, @4)",
+            SqlHelper.ExecuteNonQuery("insert into StockInfo (StockId, AssetName, Num, Price, StockState) values (@0, @1, @2, @3, @4)",
                 stockInfo.StockId, stockInfo.AssetName, stockInfo.Num, stockInfo.Price, stockInfo.StockState);
         }
 

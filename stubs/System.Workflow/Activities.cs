@@ -11,6 +11,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         public Guid InstanceId { get; set; }
@@ -54,14 +55,19 @@ namespace System.Workflow.Activities
     {
         internal WorkflowRuntime Runtime { get; set; }
 
-        //订阅服务实现的每个 [ExternalDataExchange] 接口的事件，交给 e.InstanceId 对应的实例
+        //订阅服务实现的每个 [ExternalDataExchange] 接口的事件，交给 e.InstanceId 对应的实例；参数须可序列化
         public void AddService(object service)
         {
             foreach (Type type in service.GetType().GetInterfaces())
                 if (type.IsDefined(typeof(ExternalDataExchangeAttribute), false))
                     foreach (EventInfo ev in type.GetEvents())
                     {
-                        EventHandler<ExternalDataEventArgs> handler = (sender, e) => Runtime.GetWorkflow(e.InstanceId).Deliver(type, ev.Name, e);
+                        EventHandler<ExternalDataEventArgs> handler = (sender, e) =>
+                        {
+                            if (!e.GetType().IsSerializable)
+                                throw new InvalidOperationException("事件参数不可序列化: " + e.GetType());
+                            Runtime.GetWorkflow(e.InstanceId).Deliver(type, ev.Name, e);
+                        };
                         ev.AddEventHandler(service, Delegate.CreateDelegate(ev.EventHandlerType, handler, handler.GetType().GetMethod("Invoke")));
                     }
         }
