@@ -58,7 +58,7 @@ namespace AssetWorkflow
             activitybind1.Name = "Workflow1";
             activitybind1.Path = "Info";
             workflowparameterbinding1.ParameterName = "e";
-            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            workflowparameterbinding1.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind1);
             this.OnCMReject.ParameterBindings.Add(workflowparameterbinding1);
             this.OnCMReject.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnCMReject_Invoked);
             // 
@@ -75,7 +75,7 @@ namespace AssetWorkflow
             activitybind2.Name = "Workflow1";
             activitybind2.Path = "Info";
             workflowparameterbinding2.ParameterName = "e";
-            workflowparameterbinding2.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            workflowparameterbinding2.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind2);
             this.OnCMSubMit.ParameterBindings.Add(workflowparameterbinding2);
             this.OnCMSubMit.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnCMSubMit_Invoked);
             // 
@@ -92,7 +92,7 @@ namespace AssetWorkflow
             activitybind3.Name = "Workflow1";
             activitybind3.Path = "Info";
             workflowparameterbinding3.ParameterName = "e";
-            workflowparameterbinding3.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            workflowparameterbinding3.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind3);
             this.OnSMReject.ParameterBindings.Add(workflowparameterbinding3);
             this.OnSMReject.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnSMReject_Invoked);
             // 
@@ -109,7 +109,7 @@ namespace AssetWorkflow
             activitybind4.Name = "Workflow1";
             activitybind4.Path = "Info";
             workflowparameterbinding4.ParameterName = "e";
-            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            workflowparameterbinding4.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind4);
             this.OnSMSubmit.ParameterBindings.Add(workflowparameterbinding4);
             this.OnSMSubmit.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnSMSubmit_Invoked);
             // 
@@ -126,7 +126,7 @@ namespace AssetWorkflow
             activitybind5.Name = "Workflow1";
             activitybind5.Path = "Info";
             workflowparameterbinding5.ParameterName = "e";
-            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind5)));
+            workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             this.OnAdminDelete.ParameterBindings.Add(workflowparameterbinding5);
             this.OnAdminDelete.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnAdminDelet_Invoked);
             // 
@@ -143,7 +143,7 @@ namespace AssetWorkflow
             activitybind6.Name = "Workflow1";
             activitybind6.Path = "Info";
             workflowparameterbinding6.ParameterName = "e";
-            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind6)));
+            workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind6);
             this.OnAdminSubmit.ParameterBindings.Add(workflowparameterbinding6);
             this.OnAdminSubmit.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnAdminSubmit_Invoked);
             // 

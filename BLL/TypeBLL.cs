@@ -23,24 +23,21 @@ namespace BLL
         public bool addTypeInfo(string typeName, int ParentTypeId)
         {
             TypeDAL td = new TypeDAL();
-            int res = td.addTypeInfo(typeName, ParentTypeId);
-            if (res > 0) return true;
+            if (td.addTypeInfo(typeName, ParentTypeId) > 0) return true;
             else return false;
         }
 
         public bool removeTypeInfo(int Id)
         {
             TypeDAL td = new TypeDAL();
-            int res = td.removeTypeInfo(Id);
-            if (res > 0) return true;
+            if (td.removeTypeInfo(Id) > 0) return true;
             else return false;
         }
 
         public bool updateTypeInfo(string tn, int ti)
         {
             TypeDAL td = new TypeDAL();
-            int res = td.updateTypeInfo(tn, ti);
-            if (res > 0) return true;
+            if (td.updateTypeInfo(tn, ti) > 0) return true;
             else return false;
         }
 
