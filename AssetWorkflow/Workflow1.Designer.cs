@@ -128,7 +128,7 @@ namespace AssetWorkflow
             workflowparameterbinding5.ParameterName = "e";
             workflowparameterbinding5.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind5);
             this.OnAdminDelete.ParameterBindings.Add(workflowparameterbinding5);
-            this.OnAdminDelete.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnAdminDelet_Invoked);
+            this.OnAdminDelete.Invoked += new System.EventHandler<System.Workflow.Activities.ExternalDataEventArgs>(this.OnAdminDelete_Invoked);
             // 
             // setStateActivity1
             // 

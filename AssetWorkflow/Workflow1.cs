@@ -11,7 +11,7 @@ namespace AssetWorkflow
             InitializeComponent();
         }
 
-        private void OnAdminDelet_Invoked(object sender, System.Workflow.Activities.ExternalDataEventArgs e)
+        private void OnAdminDelete_Invoked(object sender, System.Workflow.Activities.ExternalDataEventArgs e)
         {
             info.StockState = "结束";
             StockInfoBLL.UpdateStockInfo(info);

@@ -53,11 +53,11 @@ namespace BLL
         /// <summary>
         /// 修改仓库 参数1为仓库名称 参数2为部门ID 参数3为仓库ID
         /// </summary>
-        public bool amendAddressInfo(string adr, int or, int cookie)
+        public bool amendAddressInfo(string adr, int or, int addressId)
         {
             AddressDAL ad = new AddressDAL();
 
-            if (ad.amendAddressInfo(adr, or, cookie) > 0) return true;
+            if (ad.amendAddressInfo(adr, or, addressId) > 0) return true;
             else return false;
         }
 

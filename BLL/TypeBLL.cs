@@ -52,9 +52,9 @@ namespace BLL
             return typeDal.GetTypeById(typeId);
         }
 
-        public List<TypeInfo> GetTypeInfo(int praentId)
+        public List<TypeInfo> GetTypeInfo(int parentId)
         {
-            return typeDal.GetTypeInfo(praentId);
+            return typeDal.GetTypeInfo(parentId);
         }
     }
 }

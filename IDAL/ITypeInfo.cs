@@ -20,6 +20,6 @@ namespace IDAL
         //根据类型编号取得类型信息
         Model.TypeInfo GetTypeById(int typeId);
 
-        List<TypeInfo> GetTypeInfo(int praentId);
+        List<TypeInfo> GetTypeInfo(int parentId);
     }
 }

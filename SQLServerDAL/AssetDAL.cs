@@ -8,7 +8,7 @@ namespace SQLServerDAL
 {
     public class AssetDAL : IAssetInfo
     {
-        private const string Asset1 = "select a.*, t.TypeName from AssetInfo a left join TypeInfo t on t.TypeId = a.TypeId where ";
+        private const string SelectAssetInfo1 = "select a.*, t.TypeName from AssetInfo a left join TypeInfo t on t.TypeId = a.TypeId where ";
 
         //每次调用都是新连接，所以取最大编号而不是 last_insert_rowid()
         public int getIdentity()
@@ -23,7 +23,7 @@ namespace SQLServerDAL
 
         public List<AssetInfo1> GetAssetByName(string assetName)
         {
-            return SqlHelper.Query<AssetInfo1>(Asset1 + "a.AssetName = @0", assetName);
+            return SqlHelper.Query<AssetInfo1>(SelectAssetInfo1 + "a.AssetName = @0", assetName);
         }
 
         public AssetInfo GetAssetInfoById(int assetId)
@@ -73,12 +73,12 @@ namespace SQLServerDAL
 
         public AssetInfo1 GetAssetById(int assetId)
         {
-            return SqlHelper.Query<AssetInfo1>(Asset1 + "a.AssetId = @0", assetId).FirstOrDefault();
+            return SqlHelper.Query<AssetInfo1>(SelectAssetInfo1 + "a.AssetId = @0", assetId).FirstOrDefault();
         }
 
         public List<AssetInfo1> GetAssetByNowNum()
         {
-            return SqlHelper.Query<AssetInfo1>(Asset1 + "a.NowNum > 0");
+            return SqlHelper.Query<AssetInfo1>(SelectAssetInfo1 + "a.NowNum > 0");
         }
 
         public string GetNameByAssetId(int assetId)

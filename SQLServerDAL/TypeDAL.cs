@@ -44,9 +44,9 @@ namespace SQLServerDAL
             return SqlHelper.Query<TypeInfo>("select * from TypeInfo where TypeId = @0", typeId).FirstOrDefault();
         }
 
-        public List<TypeInfo> GetTypeInfo(int praentId)
+        public List<TypeInfo> GetTypeInfo(int parentId)
         {
-            return SqlHelper.Query<TypeInfo>("select * from TypeInfo where ParentTypeId = @0", praentId);
+            return SqlHelper.Query<TypeInfo>("select * from TypeInfo where ParentTypeId = @0", parentId);
         }
     }
 }
